@@ -1,0 +1,10 @@
+namespace Contracts.Odoo
+{
+    /// <summary>
+    /// Deletion message that carries only the journal ID.
+    /// </summary>
+    public class Odoo_JournalDeleted
+    {
+        public int JournalId { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Contracts.Odoo
+{
+    /// <summary>
+    /// Unit creation message. Both ID (long) and UOMId (int) are carried as separate values.
+    /// </summary>
+    public class Odoo_ProductUOMCreated
+    {
+        public long ID { get; set; }
+        public int UOMCategoryID { get; set; }
+        public string Name { get; set; }
+        public string ArName { get; set; }
+        public string UOMOperator { get; set; }
+        /// <summary>
+        /// Not nullable here, so an absent rate arrives as 0.
+        /// </summary>
+        public decimal ConversionRate { get; set; }
+        public bool IsActive { get; set; }
+        public long EntityID { get; set; }
+        public int UOMId { get; set; }
+
+        public Odoo_ProductUOMCreated()
+        {
+        }
+
+        /// <summary>
+        /// arName and uomId come last in the parameters.
+        /// </summary>
+        public Odoo_ProductUOMCreated(long id, int uOMCategoryID, string name, string uOMOperator, decimal conversionRate, bool isActive, long entityID, string arName, int uomId)
+        {
+            ID = id;
+            UOMCategoryID = uOMCategoryID;
+            Name = name;
+            ArName = arName;
+            UOMOperator = uOMOperator;
+            ConversionRate = conversionRate;
+            IsActive = isActive;
+            EntityID = entityID;
+            UOMId = uomId;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Contracts.Odoo
+{
+    /// <summary>
+    /// Has no parameterless constructor, so serializers that need one cannot create this type.
+    /// </summary>
+    public class Odoo_UOM_CategoryCreated
+    {
+        public int ID { get; set; }
+        public string Name { get; set; }
+        public string ArName { get; set; }
+        public string Description { get; set; }
+        public long EntityID { get; set; }
+
+        public Odoo_UOM_CategoryCreated(int id, string name, string description, long entityID, string arName)
+        {
+            ID = id;
+            Name = name;
+            ArName = arName;
+            Description = description;
+            EntityID = entityID;
+        }
+    }
+}
