@@ -28,6 +28,7 @@ namespace Contracts.VisitManagement
         public string PayerEnityEnglishName { get; set; }
         public bool IsSelfPaid { get; set; }
         public string SelfPaidNote { get; set; }
+        public Int64 PaymentID { get; set; }
         /// <summary>
         /// Argument order differs from property order: employeeID follows amount, and visitEntityID
         /// comes after transactionDatetime. Positional callers must follow this list.
@@ -80,6 +81,7 @@ namespace Contracts.VisitManagement
             // null.
             this.SelfPaidNote = selfPaidNote;
             this.IsSelfPaid = isSelfPaid;
+            this.PaymentID = paymentID;
 
         }
     }
