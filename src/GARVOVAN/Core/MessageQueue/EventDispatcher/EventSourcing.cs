@@ -43,12 +43,12 @@ namespace GARVOVAN.Core.MessageQueue.EventDispatcher
             {
                 // A later registration replaces the filter with its own, while callbacks
                 // accumulate. Adding the same callback twice makes it run twice.
-                _applicationEventHandlers[key] = Tuple.Create((Delegate)Delegate.Combine(filterList), Delegate.Combine(oldHandlers.Item2, updateActionMethode));
+                _applicationEventHandlers[key] = Tuple.Create(Delegate.Combine(filterList), Delegate.Combine(oldHandlers.Item2, updateActionMethode));
                 oldHandlers = null;
             }
             else
             {
-                _applicationEventHandlers[key] = Tuple.Create((Delegate)Delegate.Combine(filterList), Delegate.Combine(updateActionMethode));
+                _applicationEventHandlers[key] = Tuple.Create(Delegate.Combine(filterList), Delegate.Combine(updateActionMethode));
             }
         }
 
